@@ -1,0 +1,6 @@
+namespace IxbeDex.ACME
+{
+    public class ACME_Launch : System.Activities.Activity
+    {
+    }
+}

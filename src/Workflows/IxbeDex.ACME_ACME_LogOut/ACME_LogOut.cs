@@ -1,0 +1,6 @@
+namespace IxbeDex.ACME
+{
+    public class ACME_LogOut : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxbeDex.ACME
+{
+    public class ACME_Login : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxbeDex.ACME
+{
+    public class AddTransactionData : System.Activities.Activity
+    {
+    }
+}

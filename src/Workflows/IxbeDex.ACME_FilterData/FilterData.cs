@@ -1,0 +1,6 @@
+namespace IxbeDex.ACME
+{
+    public class FilterData : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxbeDex.Framework
+{
+    public class AddTransactionData : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxbeDex.Framework
+{
+    public class GetTransactionData : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxbeDex.Framework
+{
+    public class KillAllProcesses : System.Activities.Activity
+    {
+    }
+}

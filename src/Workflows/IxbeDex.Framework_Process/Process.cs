@@ -1,0 +1,6 @@
+namespace IxbeDex.Framework
+{
+    public class Process : System.Activities.Activity
+    {
+    }
+}

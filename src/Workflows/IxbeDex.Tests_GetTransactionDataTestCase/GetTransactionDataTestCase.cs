@@ -1,0 +1,6 @@
+namespace IxbeDex.Tests
+{
+    public class GetTransactionDataTestCase : System.Activities.Activity
+    {
+    }
+}

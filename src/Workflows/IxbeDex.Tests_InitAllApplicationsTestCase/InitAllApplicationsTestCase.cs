@@ -1,0 +1,6 @@
+namespace IxbeDex.Tests
+{
+    public class InitAllApplicationsTestCase : System.Activities.Activity
+    {
+    }
+}

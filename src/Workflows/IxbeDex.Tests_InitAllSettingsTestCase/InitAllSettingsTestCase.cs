@@ -1,0 +1,6 @@
+namespace IxbeDex.Tests
+{
+    public class InitAllSettingsTestCase : System.Activities.Activity
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace IxbeDex.Tests
+{
+    public class MainTestCase : System.Activities.Activity
+    {
+    }
+}

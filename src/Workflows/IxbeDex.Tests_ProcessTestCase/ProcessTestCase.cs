@@ -1,0 +1,6 @@
+namespace IxbeDex.Tests
+{
+    public class ProcessTestCase : System.Activities.Activity
+    {
+    }
+}

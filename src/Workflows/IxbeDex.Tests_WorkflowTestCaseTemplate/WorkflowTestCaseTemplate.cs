@@ -1,0 +1,6 @@
+namespace IxbeDex.Tests
+{
+    public class WorkflowTestCaseTemplate : System.Activities.Activity
+    {
+    }
+}

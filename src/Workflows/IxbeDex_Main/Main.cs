@@ -1,0 +1,6 @@
+namespace IxbeDex
+{
+    public class Main : System.Activities.Activity
+    {
+    }
+}
